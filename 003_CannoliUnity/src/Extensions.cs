@@ -2,18 +2,18 @@ namespace Cannoli.Unity
 {
     using Microsoft.Practices.Unity;
 
-    public static class Extensions
+    internal static class Extensions
     {
         public static LifetimeManager GetLifetimeManager(this Cannoli.UnityBootstrap.Unity attribute)
         {
-            // Stays null for any lifetime other than PerResolve or Singleton, so callers must
+            // Stays null for any lifetime other than Transient or Singleton, so callers must
             // handle a null manager.
             LifetimeManager res = null;
 
             switch (attribute.Lifetime)
             {
-                // PerResolve maps to a transient manager, so each resolve builds a new instance.
-                case UnityBootstrap.UnityLifetime.PerResolve:
+                // Transient gets a transient manager, so each resolve builds a new instance.
+                case UnityBootstrap.UnityLifetime.Transient:
                     res = new TransientLifetimeManager();
                     break;
                 case UnityBootstrap.UnityLifetime.Singleton:

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq.Expressions;
 using System.Windows;
-using Cannoli.Commands;
+using Cannoli.v4_0.Commands;
 using Cannoli.Infrastructure.Logger;
 using Cannoli.Interfaces.ViewModels;
 using Cannoli.Mediator;

@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 
 using Cannoli.Interfaces.Enums;
-using Cannoli.Helpers;
+using Cannoli.v4_0.Helpers;
 
 
 
@@ -155,8 +155,8 @@ namespace Cannoli.Base
 
             // Setup runs only with a service locator or in a designer. Otherwise DataContext keeps
             // its inherited value and nothing is loaded.
-            if (Microsoft.Practices.ServiceLocation.ServiceLocator.IsLocationProviderSet //IoC initialized
-                || DynamicViewModelBase.IsInDesignModeStatic)
+            if (IoC.Current != null //IoC initialized
+                || SimpleViewModelBase.IsInDesignModeStatic)
             { 
                 // A local null stops the parent's DataContext from flowing in until a view model
                 // is assigned.

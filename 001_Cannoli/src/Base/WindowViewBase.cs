@@ -1,6 +1,6 @@
 using System;
 using System.Windows;
-using Cannoli.Helpers;
+using Cannoli.v4_0.Helpers;
 using Cannoli.Interfaces.Enums;
 
 #pragma warning disable 1591
@@ -41,7 +41,7 @@ namespace Cannoli.Base
         /// </summary>
         protected WindowViewBase(bool i_ForceViewModelCreation = false)
         {
-            if (!DynamicViewModelBase.IsInDesignModeStatic && !Microsoft.Practices.ServiceLocation.ServiceLocator.IsLocationProviderSet)
+            if (!SimpleViewModelBase.IsInDesignModeStatic && IoC.Current == null)
             {
                 return;
             }

@@ -1,4 +1,4 @@
-using Cannoli.Commands;
+using Cannoli.v4_0.Commands;
 
 #pragma warning disable 1591
 

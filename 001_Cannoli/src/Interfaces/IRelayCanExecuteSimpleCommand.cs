@@ -1,5 +1,5 @@
-using Cannoli.Base;
-using Cannoli.Commands;
+using DynamicViewModelBase = Cannoli.v4_0.Base.DynamicViewModelBase;
+using Cannoli.v4_0.Commands;
 
 #pragma warning disable 1591
 namespace Cannoli.Interfaces

@@ -152,7 +152,7 @@ namespace Cannoli.v4_0.Base {
                         _mediator = IoC.Current.Container.GetInstance<IMediator>();
                     }
                     catch {
-                        _mediator = new Mediator(Logger, Dispatcher);
+                        _mediator = new Cannoli.Threading.Mediator.Mediator(Logger, Dispatcher);
                     }
                 }
 

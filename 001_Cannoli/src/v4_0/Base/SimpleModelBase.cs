@@ -67,7 +67,7 @@ namespace Cannoli.v4_0.Base
         }
         catch
         {
-          _mediator = new Mediator(Logger, Dispatcher);
+          _mediator = new Cannoli.Threading.Mediator.Mediator(Logger, Dispatcher);
         }
         return _mediator;
       }

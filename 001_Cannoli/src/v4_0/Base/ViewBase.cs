@@ -95,7 +95,7 @@ namespace Cannoli.v4_0.Base
         {
             // Model setup is skipped unless a service locator is set or the design mode check
             // passes.
-            if (!Microsoft.Practices.ServiceLocation.ServiceLocator.IsLocationProviderSet && !DynamicViewModelBase.IsInDesignModeStatic) return;
+            if (IoC.Current == null && !DynamicViewModelBase.IsInDesignModeStatic) return;
 
             // A local null value stops the control from inheriting its parent's DataContext until
             // the helper attaches a model.

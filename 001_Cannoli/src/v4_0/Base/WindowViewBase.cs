@@ -37,7 +37,7 @@ namespace Cannoli.v4_0.Base
         /// </summary>
         protected WindowViewBase(bool i_ForceViewModelCreation = false): base()
         {
-            if (!(DynamicViewModelBase.IsInDesignModeStatic ||  Microsoft.Practices.ServiceLocation.ServiceLocator.IsLocationProviderSet)) return;
+            if (!(DynamicViewModelBase.IsInDesignModeStatic ||  IoC.Current != null)) return;
 
             // The window starts with no model until ViewHelper assigns one.
             DataContext = null;

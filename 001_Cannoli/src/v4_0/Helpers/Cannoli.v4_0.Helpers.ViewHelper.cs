@@ -86,6 +86,19 @@ namespace Cannoli.v4_0.Helpers
             {
                 window.State = i_LoadState;
             }
+
+            // The obsolete views are driven the same way.
+            var oldView = i_MvvmControl as Cannoli.Base.ViewBase;
+            if (oldView != null)
+            {
+                oldView.State = i_LoadState;
+            }
+
+            var oldWindow = i_MvvmControl as Cannoli.Base.WindowViewBase;
+            if (oldWindow != null)
+            {
+                oldWindow.State = i_LoadState;
+            }
         }
 
         private static void SetUnloadViewState(FrameworkElement i_MvvmControl)
@@ -104,10 +117,28 @@ namespace Cannoli.v4_0.Helpers
                 // PreventUnload applies to ViewBase only.
                 window.Closing += (i_Sender, i_Args) => DispatcherHelper.Invoke(() => window.State = States.Unloaded);
             }
+
+            var oldView = i_MvvmControl as Cannoli.Base.ViewBase;
+            if (oldView != null)
+            {
+                oldView.Unloaded += ViewOnUnloaded;
+            }
+
+            var oldWindow = i_MvvmControl as Cannoli.Base.WindowViewBase;
+            if (oldWindow != null)
+            {
+                oldWindow.Closing += (i_Sender, i_Args) => DispatcherHelper.Invoke(() => oldWindow.State = States.Unloaded);
+            }
         }
 
         private static void ViewOnUnloaded(object i_Sender, RoutedEventArgs i_RoutedEventArgs)
         {
+            var oldView = i_Sender as Cannoli.Base.ViewBase;
+            if (oldView != null && !oldView.PreventUnload)
+            {
+                DispatcherHelper.Invoke(() => oldView.State = States.Unloaded);
+            }
+
             var view = i_Sender as ViewBase;
             if (view == null)
             {
@@ -161,6 +192,12 @@ namespace Cannoli.v4_0.Helpers
                     sharedInstanceViewModelName = view.SharedInstanceViewModelName;
                 }
 
+                var oldView = i_MvvmControl as Cannoli.Base.ViewBase;
+                if (oldView != null)
+                {
+                    sharedInstanceViewModelName = oldView.SharedInstanceViewModelName;
+                }
+
                 // An existing DataContext is kept, so reloading a view reuses its view model and
                 // only calls Load again.
                 if (i_MvvmControl.DataContext == null)
@@ -188,6 +225,12 @@ namespace Cannoli.v4_0.Helpers
 
             var window = i_MvvmControl as WindowViewBase;
             if (window != null) viewModelType = window.GetViewModelType();
+
+            var oldView = i_MvvmControl as Cannoli.Base.ViewBase;
+            if (oldView != null) viewModelType = oldView.GetViewModelType();
+
+            var oldWindow = i_MvvmControl as Cannoli.Base.WindowViewBase;
+            if (oldWindow != null) viewModelType = oldWindow.GetViewModelType();
             return viewModelType;
         }
 
