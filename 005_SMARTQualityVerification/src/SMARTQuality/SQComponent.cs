@@ -1,5 +1,4 @@
 using SMARTQualityVerification.Models;
-using SMARTQualityVerification.Serialization;
 using SMARTQualityVerification.SQPulseBrokerServiceReference;
 using System;
 using System.Collections.Concurrent;

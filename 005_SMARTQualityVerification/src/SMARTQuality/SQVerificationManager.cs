@@ -38,9 +38,9 @@ namespace SMARTQuality
                 logger.LogInfo("Config requesting value for: " + name);
                 foreach (XmlElement element in configData.GetElementsByTagName(tagName))
                 {
-                    // Throws NullReferenceException if an element lacks attributeName; the catch
-                    // below turns that into a null result.
-                    if (element.Attributes[attributeName].Value == name)
+                    // An element without attributeName is skipped, so the lookup goes on to the
+                    // later elements.
+                    if (element.Attributes[attributeName]?.Value == name)
                     {
                         XmlAttribute value = element.Attributes[attributeValue];
                         logger.LogInfo("Endpoint address value found: " + value.Value);
