@@ -1,5 +1,10 @@
 using Cannoli;
+using Cannoli.Infrastructure.Logger;
+using Cannoli.Logger;
 using Cannoli.Unity;
+using Hexagon.Help.View;
+using Hexagon.Help.View.Interfaces;
+using Microsoft.Practices.Unity;
 using System.Globalization;
 using System.Threading;
 using System.Windows;
@@ -22,6 +27,11 @@ namespace SMARTQualityVerification
 
             // Runs before the StartupUri window is created, so MainView sees an initialized core.
             UnityCore.Initialize(new CoreSettings() { ParallelInitialization = true });
+
+            // The logger and the help viewer carry no [Unity] mark, so they are registered here.
+            var container = ((UnityIoC)IoC.Current).UnityContainer;
+            container.RegisterInstance<ILogger>(NLoggerAdapter.Current);
+            container.RegisterType<IHelpView, HelpView>(new ContainerControlledLifetimeManager());
         }
     }
 

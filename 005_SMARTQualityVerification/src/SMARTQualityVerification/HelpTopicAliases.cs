@@ -1,6 +1,5 @@
 using System.Windows;
 using Hexagon.Help.View.Interfaces;
-using Hexagon.Help.View.Model;
 
 namespace SMARTQualityVerification
 {

@@ -6,6 +6,7 @@ namespace Cannoli.Threading.Dispatcher
     /// <summary>
     /// Runs work on the UI dispatcher that the core captured at start.
     /// </summary>
+    [UnityBootstrap.Unity(UnityBootstrap.UnityBehavior.AutoRegister, UnityBootstrap.UnityType.Interface)]
     public interface IDispatcherHelper
     {
         /// <summary>

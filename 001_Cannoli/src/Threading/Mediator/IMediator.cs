@@ -7,6 +7,7 @@ namespace Cannoli.Threading.Mediator
     /// <summary>
     /// A message bus between view models and views, keyed by message enum values.
     /// </summary>
+    [UnityBootstrap.Unity(UnityBootstrap.UnityBehavior.AutoRegister, UnityBootstrap.UnityType.Interface)]
     public interface IMediator
     {
         /// <summary>

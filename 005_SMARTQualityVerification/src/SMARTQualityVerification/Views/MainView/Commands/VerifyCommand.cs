@@ -22,8 +22,8 @@ namespace SMARTQualityVerification.Views.MainView.Commands
         public async void ExecuteCommand()
         {
             ViewModel.IsVerifying = true;
-            // The fresh collection is not the source of the view built in Load.
-            ViewModel.SqComponents = new System.Collections.ObjectModel.ObservableCollection<SmartComponent>();
+            // The view built in Load keeps this collection, so it is emptied, not replaced.
+            ViewModel.SqComponents.Clear();
             var type = Resources.VerificationType_Server;
             if (ViewModel.IsClientCheck)
                 type = Resources.VerificationType_Client;
@@ -38,7 +38,8 @@ namespace SMARTQualityVerification.Views.MainView.Commands
             ViewModel.ComponentStatusFilter = null;
             Verify = new SQVerify
             {
-                ConfigFilePath = ViewModel.ConfigFilePath
+                ConfigFilePath = ViewModel.ConfigFilePath,
+                SqComponents = ViewModel.SqComponents
             };
 
             await VerifyServices.RunSqVerify(Verify, type,ViewModel.CancellationToken.Token);
