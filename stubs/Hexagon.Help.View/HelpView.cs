@@ -1,5 +1,5 @@
 /*
- * Stand-in for the help viewer library (Hexagon.Help.View), which can't be had. The application
+ * Stand-in for the help viewer library, which can't be had. The application
  * only opens the main help page, so the stand-in shows that page as a plain message.
  */
 using System.Windows;
