@@ -19,6 +19,18 @@ namespace SMARTQualityVerification.Views.MainView
         {
             // The base constructor receives false before the XAML is loaded.
             this.InitializeComponent();
+
+            // The filter states live on mainGrid; the view model raises PropertyChanged off the
+            // UI thread, so the matching state is entered through the window's dispatcher.
+            if (this.DataContext is MainViewModel viewModel)
+            {
+                viewModel.PropertyChanged += (i_Sender, i_E) =>
+                {
+                    if (i_E.PropertyName != nameof(MainViewModel.ComponentStatusFilter)) return;
+                    this.Dispatcher.BeginInvoke(new Action(() => VisualStateManager.GoToElementState(this.mainGrid,
+                        viewModel.ComponentStatusFilter == null ? "NoFilter" : viewModel.ComponentStatusFilter.Value ? "PassFilterState" : "FailFilterState", true)));
+                };
+            }
         }
 
         /// <inheritdoc/>
