@@ -34,6 +34,7 @@ namespace Cannoli
 
         protected override void OnCollectionChanged(NotifyCollectionChangedEventArgs i_e)
         {
+            base.OnCollectionChanged(i_e);
             if (_uiCollection == null) return;
 
             using (BlockReentrancy())

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 using System.Linq;
 using System.ComponentModel;
 using System.Threading;
@@ -40,6 +41,11 @@ namespace SMARTQualityVerification.Tests
             get => Get<string>();
             set => Set(value);
         }
+
+        public void RaiseValueChanged(string i_Name)
+        {
+            RaisePropertyChanged(i_Name, 1, 2);
+        }
     }
 
     public class NewViewable : Cannoli.v4_0.Base.ViewableObject
@@ -48,6 +54,11 @@ namespace SMARTQualityVerification.Tests
         {
             get => Get<string>();
             set => Set(value);
+        }
+
+        public void RaiseValueChanged(string i_Name)
+        {
+            RaisePropertyChanged(i_Name, 1, 2);
         }
     }
 
@@ -169,6 +180,8 @@ namespace SMARTQualityVerification.Tests
                 IoC.Current = ioc;
                 var mirror = new ObservableCollection<string>();
                 var source = new ObservableCollectionEx<string> { SynchronizedCollection = mirror };
+                var raised = new List<NotifyCollectionChangedAction>();
+                source.CollectionChanged += (i_Sender, i_Args) => raised.Add(i_Args.Action);
 
                 source.Add("a");
                 source.Add("b");
@@ -182,6 +195,7 @@ namespace SMARTQualityVerification.Tests
                 source.Clear();
                 ui.Flush();
                 Assert.Empty(mirror);
+                Assert.Equal(new[] { NotifyCollectionChangedAction.Add, NotifyCollectionChangedAction.Add, NotifyCollectionChangedAction.Add, NotifyCollectionChangedAction.Move, NotifyCollectionChangedAction.Remove, NotifyCollectionChangedAction.Replace, NotifyCollectionChangedAction.Reset }, raised.ToArray());
             }
         }
 
@@ -223,6 +237,36 @@ namespace SMARTQualityVerification.Tests
 
                 Assert.Equal(new[] { "OldViewable.Name", "NewViewable.Name", "NewViewable.Name" }, changes);
                 Assert.Equal("y", newModel.Name);
+            }
+        }
+
+        [Fact]
+        public void ViewableObject_drops_a_queued_notice_whose_handlers_have_all_left()
+        {
+            using (var ui = new DispatcherThread())
+            using (var gate = new ManualResetEvent(false))
+            {
+                var oldModel = new OldViewable();
+                var newModel = new NewViewable();
+                var changes = new List<string>();
+                PropertyChangedEventHandler record = (i_Sender, i_Args) => changes.Add(i_Args.PropertyName);
+                oldModel.PropertyChanged += record;
+                newModel.PropertyChanged += record;
+
+                // The dispatcher is held, so the handlers leave before the queued notices run.
+                new DispatcherHelper(null).BeginInvoke(() => gate.WaitOne());
+                oldModel.Name = "x";
+                oldModel.RaiseValueChanged(nameof(OldViewable.Name));
+                newModel.Name = "x";
+                newModel.RaiseValueChanged(nameof(NewViewable.Name));
+                oldModel.PropertyChanged -= record;
+                newModel.PropertyChanged -= record;
+                gate.Set();
+                var dispatcherAlive = new ManualResetEvent(false);
+                new DispatcherHelper(null).BeginInvoke(() => dispatcherAlive.Set());
+
+                Assert.True(dispatcherAlive.WaitOne(5000));
+                Assert.Empty(changes);
             }
         }
 

@@ -158,17 +158,19 @@ namespace Cannoli.Base
         /// <param name="context"></param>
         protected SimpleModelBase(SerializationInfo info, StreamingContext context)
         {
-            // Only BlockChangeEvents is read here. The dependency map is rebuilt in
-            // OnDeserialized.
+            // BlockChangeEvents and the stored values are read here. The dependency map is
+            // rebuilt in OnDeserialized.
             BlockNotifyOnChange = info.GetBoolean(Block);
+            _container = (Dictionary<string, object>)info.GetValue(Values, typeof(Dictionary<string, object>));
         }
 
         [SecurityPermission(SecurityAction.Demand, SerializationFormatter = true)]
         public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            // Only the blocking flag is written. Overrides add their own values and must call this
-            // base, so the deserialization constructor finds the BlockChangeEvents entry.
+            // The blocking flag and the stored values are written. Overrides add their own values
+            // and must call this base, so the deserialization constructor finds both entries.
             info.AddValue(Block, BlockNotifyOnChange);
+            info.AddValue(Values, Container);
         }
 
         #endregion
@@ -488,8 +490,9 @@ namespace Cannoli.Base
                     {
                         // The handler is raised later on the event processor thread, not the
                         // caller's thread, so subscribers that touch the UI must marshal
-                        // themselves. Set returns before the notice is delivered.
-                        _queue.Enqueue(() => PropertyChanged(this, new PropertyChangedEventArgs(i_propertyName)));
+                        // themselves. Set returns before the notice is delivered, and it is skipped
+                        // if every handler has left by then.
+                        _queue.Enqueue(() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(i_propertyName)));
                         // Several signals that arrive before the processor wakes collapse into
                         // one, which is why EmptyQueue drains everything.
                         _processorBlocker.Set();
@@ -505,7 +508,7 @@ namespace Cannoli.Base
                 catch (Exception ex)
                 {
                     // The catch covers only the enqueue and the dependency pass. Handler code runs
-                    // later on the processor thread, outside it.
+                    // later on the processor thread, where EmptyQueue logs what it throws.
                     Logger.Error("Error in NotifyPropertyChanged", ex);
                 }
             }
@@ -529,7 +532,7 @@ namespace Cannoli.Base
                         // casting to PropertyChangedEventArgs<T>. The Set methods here call the
                         // name-only overload instead.
                         _queue.Enqueue(
-                            () => PropertyChanged(this, (PropertyChangedEventArgs)new PropertyChangedEventArgs<T>(i_propertyName, i_previousValue, i_newValue)));
+                            () => PropertyChanged?.Invoke(this, (PropertyChangedEventArgs)new PropertyChangedEventArgs<T>(i_propertyName, i_previousValue, i_newValue)));
                         _processorBlocker.Set();
                     }
 
@@ -557,11 +560,12 @@ namespace Cannoli.Base
             if (_eventProcessor == null)
             {
                 // The thread is created only once and Shutdown does not recreate it, so notices
-                // queued after Shutdown are never raised.
-                _eventProcessor = new Thread(ProcessQueue);
+                // queued after Shutdown are never raised. It is a background thread, so it never
+                // keeps the process alive.
+                _eventProcessor = new Thread(ProcessQueue) { IsBackground = true };
                 _eventProcessor.Start();
                 // Without Application.Current, nothing calls Shutdown on exit, and the loop runs
-                // until Shutdown is called explicitly.
+                // until Shutdown is called explicitly or the process ends.
                 if (Application.Current != null) Application.Current.Exit += ((o, args) => Shutdown());
             }
         }
@@ -593,7 +597,19 @@ namespace Cannoli.Base
                     if (currentAction == null)
                     {
                     }
-                    else currentAction();
+                    else
+                    {
+                        // A handler that throws is logged, so the thread lives on for the next
+                        // notices.
+                        try
+                        {
+                            currentAction();
+                        }
+                        catch (Exception ex)
+                        {
+                            Logger.Error("Error in NotifyPropertyChanged", ex);
+                        }
+                    }
                 }
             }
         }

@@ -331,9 +331,10 @@ namespace Cannoli.Base
             {
                 if (PropertyChanged != null)
                 {
-                    // The lambda reads PropertyChanged when it runs, not when it is queued. The
-                    // catch only covers resolving Dispatcher and scheduling the call.
-                    Dispatcher.BeginInvoke(() => PropertyChanged(this, new PropertyChangedEventArgs(i_PropertyName)));
+                    // The lambda reads PropertyChanged when it runs, not when it is queued, and
+                    // skips it if every handler has left by then. The catch only covers resolving
+                    // Dispatcher and scheduling the call.
+                    Dispatcher.BeginInvoke(() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(i_PropertyName)));
                 }
             }
             catch (Exception ex)
@@ -362,7 +363,7 @@ namespace Cannoli.Base
                 {
                     // Handlers can cast e to PropertyChangedEventArgs<T> to read the previous and
                     // new values.
-                    Dispatcher.BeginInvoke(() => PropertyChanged(this, new PropertyChangedEventArgs<T>(i_PropertyName, i_PreviousValue, i_NewValue)));
+                    Dispatcher.BeginInvoke(() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs<T>(i_PropertyName, i_PreviousValue, i_NewValue)));
                 }
             }
             catch (Exception ex)

@@ -21,15 +21,18 @@ namespace Cannoli.Base
         {
             try
             {
-                // Resolved in order. If one lookup throws, that field and the later ones stay
-                // null, and the logger may itself be null, hence the null-conditional.
+                // Resolved in order. If one lookup throws, that field and the later ones fall
+                // back to local ones, as in the model bases.
                 _logger = IoC.Current.Container.GetInstance<ILogger>();
                 _mediator = IoC.Current.Container.GetInstance<IMediator>();
                 _dispatcherHelper = IoC.Current.Container.GetInstance<IDispatcherHelper>();
             }
             catch (Exception Ex)
             {
-                _logger?.Error(Ex.Message, Ex);
+                _logger = _logger ?? new DummyLogger();
+                _dispatcherHelper = _dispatcherHelper ?? new DispatcherHelper(_logger);
+                _mediator = _mediator ?? new Cannoli.Threading.Mediator.Mediator(_logger, _dispatcherHelper);
+                _logger.Error(Ex.Message, Ex);
             }
         }
 

@@ -68,6 +68,7 @@ namespace Cannoli.v4_0.Base {
         protected Dictionary<string, object> _unserializableValues = new Dictionary<string, object>();
 
         const string ExecutePrefix = "Execute_";
+        const string Values = "Values";
         #endregion
 
         #region Constructors and Destructors
@@ -87,10 +88,11 @@ namespace Cannoli.v4_0.Base {
         }
 
         /// <summary>
-        /// Reads nothing from i_Info. Field initializers still give an empty _values. Commands and
-        /// the dependency map are rebuilt in OnDeserializied.
+        /// Reads the serializable values back into _values. Commands and the dependency map are
+        /// rebuilt in OnDeserializied.
         /// </summary>
         protected DynamicSerializableViewModelBase(SerializationInfo i_Info, StreamingContext i_Context) {
+            _values = (Dictionary<string, object>)i_Info.GetValue(Values, typeof(Dictionary<string, object>));
         }
 
         #endregion
@@ -98,6 +100,7 @@ namespace Cannoli.v4_0.Base {
         #region Public Methods and Operators
         [SecurityPermission(SecurityAction.Demand, SerializationFormatter = true)]
         public virtual void GetObjectData(SerializationInfo i_Info, StreamingContext i_Context) {
+            i_Info.AddValue(Values, _values);
         }
 		/// <summary>
 		/// Repeats the constructor's setup, which the deserialization constructor does not do.
@@ -362,8 +365,9 @@ namespace Cannoli.v4_0.Base {
                 ? _values
                 : _unserializableValues;
 
-            // Need to lock here as they can get dictionaries mixed up if they're not fast enough
-            lock (dict) {
+            // Need to lock here as they can get dictionaries mixed up if they're not fast enough.
+            // One lock guards both dictionaries, since a move touches both.
+            lock (_values) {
                 // Move from _values to _unserializableValues
                 if (ReferenceEquals(dict, _unserializableValues) && _values.ContainsKey(i_Name))
                     _values.Remove(i_Name);
@@ -427,12 +431,13 @@ namespace Cannoli.v4_0.Base {
         /// <param name="i_NewValue">The new value.</param>
         protected virtual bool RaisePropertyChanged<T>(string i_PropertyName, T i_PreviousValue, T i_NewValue) {
             // The try covers only enqueueing and dependency notices, because handlers run later on
-            // the processor thread. The method always returns true.
+            // the processor thread, and are skipped if every handler has left by then. The method
+            // always returns true.
             try {
                 if (PropertyChanged != null) {
                     _queue.Enqueue(
                         () =>
-                        PropertyChanged(this,
+                        PropertyChanged?.Invoke(this,
                                         new PropertyChangedEventArgs<T>(i_PropertyName, i_PreviousValue, i_NewValue)));
                     _processorBlocker.Set();
                 }
@@ -513,13 +518,13 @@ namespace Cannoli.v4_0.Base {
         #region Public Methods and Operators
 
         /// <summary>
-        /// A stored null or a missing name falls through to DynamicObject, which returns false, so
-        /// the dynamic binder throws.
+        /// A stored null is returned as null. A missing name falls through to DynamicObject, which
+        /// returns false, so the dynamic binder throws.
         /// </summary>
         public override bool TryGetMember(GetMemberBinder i_Binder, out object i_Result) {
             i_Result = Get<object>(i_Binder.Name);
 
-            if (i_Result != null) return true;
+            if (i_Result != null || _values.ContainsKey(i_Binder.Name) || _unserializableValues.ContainsKey(i_Binder.Name)) return true;
 
             return base.TryGetMember(i_Binder, out i_Result);
         }
@@ -643,13 +648,12 @@ namespace Cannoli.v4_0.Base {
 
         /// <summary>
         /// Called only from the static constructor, so there is one processor thread per process.
-        /// It is created with default settings, so it is a foreground thread and keeps the process
-        /// alive until Shutdown stops it. The Exit hook is added only if Application.Current
-        /// already exists when the static constructor runs.
+        /// It is a background thread, so it never keeps the process alive. The Exit hook is added
+        /// only if Application.Current already exists when the static constructor runs.
         /// </summary>
         static void CreateEventProcessor() {
             if (_eventProcessor == null) {
-                _eventProcessor = new Thread(ProcessQueue);
+                _eventProcessor = new Thread(ProcessQueue) { IsBackground = true };
                 _eventProcessor.Start();
 
                 if (Application.Current != null)
@@ -682,14 +686,19 @@ namespace Cannoli.v4_0.Base {
 
         /// <summary>
         /// Keeps draining, including items added meanwhile. Handlers run one at a time in FIFO
-        /// order.
+        /// order, and one that throws is logged, so the thread lives on for the next notices.
         /// </summary>
         static void EmptyQueue() {
             while (_queue.Any()) {
                 Action command;
                 if (_queue.TryDequeue(out command)) {
                     if (command == null) continue;
-                    command();
+                    try {
+                        command();
+                    }
+                    catch (Exception exception) {
+                        Logger.Error("Error in NotifyPropertyChanged", exception);
+                    }
                 }
             }
         }

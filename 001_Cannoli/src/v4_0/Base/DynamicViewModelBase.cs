@@ -255,7 +255,7 @@ namespace Cannoli.v4_0.Base
       if (_eventProcessor != null) 
         return;
 
-      _eventProcessor = new Thread(ProcessQueue);
+      _eventProcessor = new Thread(ProcessQueue) { IsBackground = true };
       _eventProcessor.Start();
       if (Application.Current != null) Application.Current.Exit += (i_Sender, i_Args) => Shutdown();
     }
@@ -286,7 +286,14 @@ namespace Cannoli.v4_0.Base
       {
         Action x;
         if (!_queue.TryDequeue(out x)) continue; // again another thread might have stolen this item, so just process what we have
-        x?.Invoke();
+        try
+        {
+          x?.Invoke();
+        }
+        catch (Exception e)
+        {
+          Logger.Error("Error in NotifyPropertyChanged", e);
+        }
       }
     }
     protected virtual bool RaisePropertyChanged<T>(string i_PropertyName, T i_PreviousValue, T i_NewValue)
@@ -295,7 +302,7 @@ namespace Cannoli.v4_0.Base
       {
         if (PropertyChanged != null)
         {
-          _queue.Enqueue(() => PropertyChanged.Invoke(this, new PropertyChangedEventArgs<T>(i_PropertyName, i_PreviousValue, i_NewValue))); // This helps remove circular loops and exceptions in lost of querk scenario's
+          _queue.Enqueue(() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs<T>(i_PropertyName, i_PreviousValue, i_NewValue))); // This helps remove circular loops and exceptions in lost of querk scenario's
           _processorBlocker.Set();
         }
         if (MapDependencies)
@@ -349,7 +356,7 @@ namespace Cannoli.v4_0.Base
     public override bool TryGetMember(GetMemberBinder i_Binder, out object i_Result)
     {
       i_Result = this.Get<object>(i_Binder.Name);
-      if (i_Result != null)
+      if (i_Result != null || _values.ContainsKey(i_Binder.Name))
       {
         return true;
       }

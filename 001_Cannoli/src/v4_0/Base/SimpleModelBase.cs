@@ -208,9 +208,10 @@ namespace Cannoli.v4_0.Base
       {
         if (PropertyChanged != null)
         {
-          // The handler runs later on the processor thread, after Set has returned; exceptions it
-          // throws are not caught by this try.
-          _queue.Enqueue(() => PropertyChanged.Invoke(this, new PropertyChangedEventArgs(i_PropertyName))); // This helps remove circular loops and exceptions in lost of querk scenario's
+          // The handler runs later on the processor thread, after Set has returned, and is skipped
+          // if every handler has left by then; exceptions it throws are logged by EmptyQueue, not
+          // caught by this try.
+          _queue.Enqueue(() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(i_PropertyName))); // This helps remove circular loops and exceptions in lost of querk scenario's
           _processorBlocker.Set();
         }
         if (MapDependencies)
@@ -234,7 +235,7 @@ namespace Cannoli.v4_0.Base
       {
         if (PropertyChanged != null)
         {
-          _queue.Enqueue(() => PropertyChanged.Invoke(this, new PropertyChangedEventArgs<T>(i_PropertyName, i_PreviousValue, i_NewValue))); // This helps remove circular loops and exceptions in lost of querk scenario's
+          _queue.Enqueue(() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs<T>(i_PropertyName, i_PreviousValue, i_NewValue))); // This helps remove circular loops and exceptions in lost of querk scenario's
           _processorBlocker.Set();
         }
         if (MapDependencies)
@@ -252,9 +253,8 @@ namespace Cannoli.v4_0.Base
     {
       if (_eventProcessor != null) return;
 
-      // A new thread is foreground by default, so it keeps the process alive until Shutdown aborts
-      // it.
-      _eventProcessor = new Thread(ProcessQueue);
+      // A background thread, so it never keeps the process alive.
+      _eventProcessor = new Thread(ProcessQueue) { IsBackground = true };
       _eventProcessor.Start();
       // Hooked only if an Application exists when the static constructor runs; otherwise Shutdown
       // must be called directly.
@@ -277,7 +277,15 @@ namespace Cannoli.v4_0.Base
       {
         Action x;
         if (!_queue.TryDequeue(out x)) continue; // again another thread might have stolen this item, so just process what we have
-        x?.Invoke();
+        try
+        {
+          x?.Invoke();
+        }
+        catch (Exception e)
+        {
+          // Logged, so the thread lives on for the next notices.
+          Logger.Error("Error in NotifyPropertyChanged", e);
+        }
       }
     }
     public static void Shutdown()

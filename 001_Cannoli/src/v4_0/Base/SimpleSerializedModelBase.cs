@@ -47,6 +47,7 @@ namespace Cannoli.v4_0.Base
         /// deserialization constructor must use the same string.
         /// </summary>
         private const string Block = "BlockChangeEvents";
+        private const string Values = "Values";
         private static IMediator _mediator;
         private static ILogger _logger;
         private static IDispatcherHelper _dispatcher;
@@ -105,6 +106,7 @@ namespace Cannoli.v4_0.Base
         {
             // Get Our model values.
             BlockNotifyOnChange = i_Info.GetBoolean(Block);
+            _container = (Dictionary<string, object>)i_Info.GetValue(Values, typeof(Dictionary<string, object>));
         }
 
         /// <summary>
@@ -115,9 +117,10 @@ namespace Cannoli.v4_0.Base
         [SecurityPermission(SecurityAction.Demand, SerializationFormatter = true)]
         public virtual void GetObjectData(SerializationInfo i_Info, StreamingContext i_Context)
         {
-            // Only the block flag is written. An override must call this base method, or
-            // GetBoolean in the deserialization constructor throws for the missing Block entry.
+            // The block flag and the stored values are written. An override must call this base
+            // method, or the deserialization constructor throws for the missing entries.
             i_Info.AddValue(Block, BlockNotifyOnChange);
+            i_Info.AddValue(Values, Container);
         }
 
         /// <summary>
@@ -325,8 +328,9 @@ namespace Cannoli.v4_0.Base
 
         /// <summary>
         /// Does nothing while BlockNotifyOnChange is true. The handler call is queued and runs
-        /// later on the processor thread, not on the caller's thread. Dependent properties are
-        /// notified at once on the caller's thread.
+        /// later on the processor thread, not on the caller's thread, and is skipped if every
+        /// handler has left by then. Dependent properties are notified at once on the caller's
+        /// thread.
         /// </summary>
         public virtual void RaisePropertyChanged(String i_PropertyName)
         {
@@ -336,7 +340,7 @@ namespace Cannoli.v4_0.Base
                 if (PropertyChanged != null)
                 {
                     //Raise this event on the event processor thread
-                    _queue.Enqueue(() => PropertyChanged(this, new PropertyChangedEventArgs(i_PropertyName)));
+                    _queue.Enqueue(() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(i_PropertyName)));
                     _processorBlocker.Set();
                 }
                 if (MapDependencies)
@@ -360,7 +364,7 @@ namespace Cannoli.v4_0.Base
                 if (PropertyChanged != null)
                 {
                     //Raise this event on the event processor thread
-                    _queue.Enqueue(() => PropertyChanged(this, new PropertyChangedEventArgs<T>(i_PropertyName, i_PreviousValue, i_NewValue)));
+                    _queue.Enqueue(() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs<T>(i_PropertyName, i_PreviousValue, i_NewValue)));
                     _processorBlocker.Set();
                 }
                 if (MapDependencies)
@@ -374,14 +378,15 @@ namespace Cannoli.v4_0.Base
         }
 
         /// <summary>
-        /// Starts the processor only once. The Exit hook is attached only if a WPF Application
-        /// exists when the type initializes.
+        /// Starts the processor only once, as a background thread, so it never keeps the process
+        /// alive. The Exit hook is attached only if a WPF Application exists when the type
+        /// initializes.
         /// </summary>
         private static void CreateEventProcessor()
         {
             if (_eventProcessor == null)
             {
-                _eventProcessor = new Thread(ProcessQueue);
+                _eventProcessor = new Thread(ProcessQueue) { IsBackground = true };
                 _eventProcessor.Start();
 
                 if (System.Windows.Application.Current != null)
@@ -404,7 +409,8 @@ namespace Cannoli.v4_0.Base
         }
 
         /// <summary>
-        /// Keeps dequeuing until the queue is empty and skips null actions.
+        /// Keeps dequeuing until the queue is empty and skips null actions. A handler that throws
+        /// is logged, so the thread lives on for the next notices.
         /// </summary>
         private static void EmptyQueue()
         {
@@ -414,7 +420,14 @@ namespace Cannoli.v4_0.Base
                 if (_queue.TryDequeue(out action))
                 {
                     if (action == null) continue;
-                    action();
+                    try
+                    {
+                        action();
+                    }
+                    catch (Exception exception)
+                    {
+                        Logger.Error("Error in NotifyPropertyChanged", exception);
+                    }
                 }
             }
         }

@@ -214,7 +214,7 @@ namespace Cannoli.v4_0.Base
                 if (PropertyChanged != null)
                 {
                     //Raise this event on the UI thread
-                    Dispatcher.BeginInvoke(() => PropertyChanged(this, new PropertyChangedEventArgs(i_PropertyName)));
+                    Dispatcher.BeginInvoke(() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(i_PropertyName)));
                 }
             }
             catch (Exception exception)
@@ -232,7 +232,7 @@ namespace Cannoli.v4_0.Base
             {
                 if (PropertyChanged != null)
                 {
-                    Dispatcher.BeginInvoke(() => PropertyChanged(this, new PropertyChangedEventArgs<T>(i_PropertyName, i_PreviousValue, i_NewValue)));
+                    Dispatcher.BeginInvoke(() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs<T>(i_PropertyName, i_PreviousValue, i_NewValue)));
                 }
             }
             catch (Exception exception)

@@ -25,7 +25,8 @@ namespace Cannoli.v4_0.Base
         #region Constructors
 
         /// <summary>
-        /// Logger, mediator and dispatcher helper are resolved once for all instances.
+        /// Logger, mediator and dispatcher helper are resolved once for all instances. One that
+        /// cannot be resolved falls back to a local one, as in the model bases.
         /// </summary>
         static VisualStateWindowViewBase()
         {
@@ -37,6 +38,9 @@ namespace Cannoli.v4_0.Base
             }
             catch (Exception e)
             {
+                _logger = _logger ?? new DummyLogger();
+                _dispatcherHelper = _dispatcherHelper ?? new DispatcherHelper(_logger);
+                _mediator = _mediator ?? new Cannoli.Threading.Mediator.Mediator(_logger, _dispatcherHelper);
                 _logger.Error(e.Message, e);
             }
         }
