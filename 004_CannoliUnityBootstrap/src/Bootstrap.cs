@@ -133,8 +133,8 @@ namespace Cannoli.UnityBootstrap
 
         /// <summary>
         /// Only the first Unity attribute on a type is read, and inherited attributes count. An
-        /// Interface-marked type is mapped to every other type in i_types that can be assigned to
-        /// it.
+        /// Interface-marked type is mapped to every other concrete type in i_types that can be
+        /// assigned to it.
         /// </summary>
         public static void RegisterUnityTypes(IUnityContainer i_unityContainer, IEnumerable<Type> i_types, bool i_parallelInitialization)
         {
@@ -173,10 +173,10 @@ namespace Cannoli.UnityBootstrap
 
                             case UnityType.Interface:
                                 // The open-generic check lets an IRepo<> mark match a class that
-                                // implements IRepo<int>. The marked type itself is excluded, but
-                                // abstract classes and other interfaces that extend it are not
-                                // excluded.
-                                var implementations = i_types.Where(i_type => (localType.IsAssignableFrom(i_type) || IsAssignableToGenericType(i_type, localType)) && i_type != localType);
+                                // implements IRepo<int>. The marked type itself is excluded, and so
+                                // are abstract classes and other interfaces that extend it, since
+                                // they cannot be built.
+                                var implementations = i_types.Where(i_type => (localType.IsAssignableFrom(i_type) || IsAssignableToGenericType(i_type, localType)) && i_type != localType && !i_type.IsAbstract);
                                 foreach (var implementation in implementations)
                                 {
                                     try
@@ -256,7 +256,7 @@ namespace Cannoli.UnityBootstrap
                         case UnityType.Interface:
                             // Runs the same filter as the parallel branch above, so one interface
                             // may end up mapped to several implementations.
-                            var implementations = i_types.Where(i_type => (localType.IsAssignableFrom(i_type) || IsAssignableToGenericType(i_type, localType)) && i_type != localType);
+                            var implementations = i_types.Where(i_type => (localType.IsAssignableFrom(i_type) || IsAssignableToGenericType(i_type, localType)) && i_type != localType && !i_type.IsAbstract);
                             foreach (var implementation in implementations)
                             {
                                 try

@@ -24,6 +24,14 @@ namespace SMARTQualityVerification.Tests
     {
     }
 
+    public abstract class GreeterBase : IGreeter
+    {
+    }
+
+    public interface IPoliteGreeter : IGreeter
+    {
+    }
+
     [Unity(UnityBehavior.Ignored)]
     public class IgnoredService
     {
@@ -46,7 +54,7 @@ namespace SMARTQualityVerification.Tests
         [Fact]
         public void RegisterUnityTypes_honours_lifetimes_maps_interfaces_and_skips_ignored()
         {
-            var container = Register(typeof(SingletonService), typeof(TransientService), typeof(IGreeter), typeof(Greeter), typeof(IgnoredService));
+            var container = Register(typeof(SingletonService), typeof(TransientService), typeof(IGreeter), typeof(Greeter), typeof(GreeterBase), typeof(IPoliteGreeter), typeof(IgnoredService));
 
             Assert.Same(container.Resolve<SingletonService>(), container.Resolve<SingletonService>());
             Assert.NotSame(container.Resolve<TransientService>(), container.Resolve<TransientService>());
