@@ -60,6 +60,9 @@ namespace SMARTQualityVerification.Tests
                 "http://127.0.0.1:" + ports[0] + "/SPF/serverrequest.asmx", dataServer, dataServer, pulseBroker, pulseBroker, pulseBroker,
                 weldetro, weldetro, weldetro, weldetro, weldetro, "http://127.0.0.1:" + ports[0] + "/QDAS", "localhost", null
             }, components.Select(AddressOf));
+
+            var secure = Init(ServerFixture.WriteConfig(ports, i_DataServerName: "https://127.0.0.1:{1}")).SQComponents;
+            Assert.Equal("https://127.0.0.1:" + ports[1] + "/DataServer", AddressOf(secure[1]));
         }
 
         [Fact]

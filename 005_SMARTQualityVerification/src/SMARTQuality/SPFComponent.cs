@@ -34,11 +34,14 @@ namespace SMARTQuality
                 request.Method = "GET";
                 // Error statuses and connection failures throw WebException here, leaving the
                 // generic message in place.
-                HttpWebResponse statusCode = (HttpWebResponse)request.GetResponse();
-                if (statusCode.StatusCode != HttpStatusCode.OK)
+                // The response is closed on every path, which frees its connection for the next check.
+                using (HttpWebResponse statusCode = (HttpWebResponse)request.GetResponse())
                 {
-                    userFacingErrorMessage = SMARTQualityVerification.Properties.Resources.Error_SPFWebService;
-                    throw new Exception("Unable to connect to the SPF Web.");
+                    if (statusCode.StatusCode != HttpStatusCode.OK)
+                    {
+                        userFacingErrorMessage = SMARTQualityVerification.Properties.Resources.Error_SPFWebService;
+                        throw new Exception("Unable to connect to the SPF Web.");
+                    }
                 }
             }
             catch (Exception)

@@ -91,7 +91,7 @@ namespace SMARTQuality
                 string SiteName = getConfigValue("add", "key", "SiteName", "value");
                 // A value that is missing comes back as null and throws here, ending Init with a
                 // partial list.
-                if (ServerName.IndexOf("http://") == -1)
+                if (ServerName.IndexOf("http://") == -1 && ServerName.IndexOf("https://") == -1)
                 {
                     ServerName = "http://" + ServerName;
                 }
@@ -100,7 +100,7 @@ namespace SMARTQuality
                 //Data Services
                 string DataServerName = getConfigValue("add", "key", "DataServerName", "value");
                 string DataServerSiteName = getConfigValue("add", "key", "DataServerSiteName", "value");
-                if (DataServerName.IndexOf("http://") == -1)
+                if (DataServerName.IndexOf("http://") == -1 && DataServerName.IndexOf("https://") == -1)
                 {
                     DataServerName = "http://" + DataServerName;
                 }
@@ -111,7 +111,7 @@ namespace SMARTQuality
                 string PBServerName = getConfigValue("add", "key", "SQPulseBrokerServerName", "value");
                 string PBSiteName = getConfigValue("add", "key", "SQPulseBrokerSiteName", "value");
                 string PBPort = getConfigValue("add", "key", "SQPulseBrokerPortNumber", "value");
-                if (PBServerName.IndexOf("http://") == -1)
+                if (PBServerName.IndexOf("http://") == -1 && PBServerName.IndexOf("https://") == -1)
                 {
                     PBServerName = "http://" + PBServerName;
                 }
@@ -131,7 +131,7 @@ namespace SMARTQuality
                 //Q-Das Web
                 string WeldeTroServerName = getConfigValue("add", "key", "WeldeTroServerName", "value");
                 string WeldeTroSiteName = getConfigValue("add", "key", "WeldeTroSiteName", "value");
-                if (WeldeTroServerName.IndexOf("http://") == -1)
+                if (WeldeTroServerName.IndexOf("http://") == -1 && WeldeTroServerName.IndexOf("https://") == -1)
                 {
                     WeldeTroServerName = "http://" + WeldeTroServerName;
                 }

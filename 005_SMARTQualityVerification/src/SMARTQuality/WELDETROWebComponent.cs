@@ -36,11 +36,14 @@ namespace SMARTQuality
                 request.Method = "HEAD";
                 // GetResponse throws WebException for error statuses and unreachable hosts, so
                 // those failures bypass the message change below and keep the generic text.
-                HttpWebResponse statusCode = (HttpWebResponse)request.GetResponse();
-                if (statusCode.StatusCode != HttpStatusCode.OK)
+                // The response is closed on every path, which frees its connection for the next check.
+                using (HttpWebResponse statusCode = (HttpWebResponse)request.GetResponse())
                 {
-                    userFacingErrorMessage = SMARTQualityVerification.Properties.Resources.Error_WELDETROWebService;
-                    throw new Exception("Unable to connect to the Q-DAS Web.");
+                    if (statusCode.StatusCode != HttpStatusCode.OK)
+                    {
+                        userFacingErrorMessage = SMARTQualityVerification.Properties.Resources.Error_WELDETROWebService;
+                        throw new Exception("Unable to connect to the Q-DAS Web.");
+                    }
                 }
             }
             catch (Exception)
