@@ -34,9 +34,8 @@ namespace Cannoli.Unity
 
         public override void Reset()
         {
-            // Only disposes when the locator was created, so a container made without a locator
-            // stays alive.
-            if (_container != null)
+            // Disposes the container whether or not the locator was created from it.
+            if (_unityContainer != null)
             {
                 _unityContainer.Dispose();
                 _unityContainer = null;
