@@ -13,7 +13,7 @@ using Microsoft.Practices.ServiceLocation;
 
 namespace Cannoli
 {
-    [Obsolete("Use Cannoli.v4_0.Commands.RelayCommand instead", false)]
+    [Obsolete("Use Cannoli.v4_0.Helpers.ViewModelFactory instead", false)]
     public static class ViewModelFactory
     {
         /// <summary>

@@ -181,7 +181,7 @@ namespace Cannoli.Base
         /// The deserialization constructor skips dependency mapping, so it is done here instead.
         /// </summary>
         [OnDeserialized]
-        private void OnDeserializied(StreamingContext context)
+        private void OnDeserialized(StreamingContext context)
         {
             if (MapDependencies)
             {
@@ -532,7 +532,7 @@ namespace Cannoli.Base
                         // casting to PropertyChangedEventArgs<T>. The Set methods here call the
                         // name-only overload instead.
                         _queue.Enqueue(
-                            () => PropertyChanged?.Invoke(this, (PropertyChangedEventArgs)new PropertyChangedEventArgs<T>(i_propertyName, i_previousValue, i_newValue)));
+                            () => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs<T>(i_propertyName, i_previousValue, i_newValue)));
                         _processorBlocker.Set();
                     }
 
@@ -594,10 +594,7 @@ namespace Cannoli.Base
                 Action currentAction;
                 if (_queue.TryDequeue(out currentAction))
                 {
-                    if (currentAction == null)
-                    {
-                    }
-                    else
+                    if (currentAction != null)
                     {
                         // A handler that throws is logged, so the thread lives on for the next
                         // notices.

@@ -89,7 +89,7 @@ namespace Cannoli.v4_0.Base {
 
         /// <summary>
         /// Reads the serializable values back into _values. Commands and the dependency map are
-        /// rebuilt in OnDeserializied.
+        /// rebuilt in OnDeserialized.
         /// </summary>
         protected DynamicSerializableViewModelBase(SerializationInfo i_Info, StreamingContext i_Context) {
             _values = (Dictionary<string, object>)i_Info.GetValue(Values, typeof(Dictionary<string, object>));
@@ -106,7 +106,7 @@ namespace Cannoli.v4_0.Base {
 		/// Repeats the constructor's setup, which the deserialization constructor does not do.
 		/// </summary>
 		[OnDeserialized]
-		void OnDeserializied(StreamingContext i_Context){
+		void OnDeserialized(StreamingContext i_Context){
             CreateCommands();
 
             if (MapDependencies) _nestedDependencies = DependsUponAttribute.MapDependencies(this);
@@ -234,7 +234,7 @@ namespace Cannoli.v4_0.Base {
             get {
                 if (_isInDesignMode == null) {
                     var descriptor = DesignerProperties.IsInDesignModeProperty;
-                    _isInDesignMode = ((bool)(DependencyPropertyDescriptor.FromProperty(descriptor, typeof(FrameworkElement)).Metadata.DefaultValue));
+                    _isInDesignMode = (bool)DependencyPropertyDescriptor.FromProperty(descriptor, typeof(FrameworkElement)).Metadata.DefaultValue;
 
 
                     // For VS DX10 and SD 15

@@ -314,8 +314,7 @@ namespace Cannoli.v4_0.Base
       {
         Logger.Error("Error in NotifyPropertyChanged", x);
       }
-      bool x1 = true;
-      return x1;
+      return true;
     }
     protected virtual void RaisePropertyChanged<T>(Expression<Func<T>> i_PropertyExpression)
     {
@@ -386,10 +385,9 @@ namespace Cannoli.v4_0.Base
     {
       get
       {
-        var list =
+        return
           GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public).Where(
             method => method.Name.StartsWith(ExecutePrefix)).Select(method => method.Name.StripLeft(ExecutePrefix.Length));
-        return list;
       }
     }
 

@@ -27,8 +27,7 @@ namespace Cannoli.v4_0.Base
       if (i_ParamName == null) throw new ArgumentNullException("i_ParamName");
       // A name never set yields null, so a value-type T must be set before it is read or the cast
       // throws.
-      var result = (T)Values[i_ParamName];
-      return result;
+      return (T)Values[i_ParamName];
     }
 
     public bool Set<T>(T i_Value, [CallerMemberName] string i_PropName = null)

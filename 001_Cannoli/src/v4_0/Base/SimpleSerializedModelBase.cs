@@ -91,7 +91,7 @@ namespace Cannoli.v4_0.Base
         }
 
         /// <summary>
-        /// Dependencies are mapped here and again in OnDeserializied, because _nestedDependencies
+        /// Dependencies are mapped here and again in OnDeserialized, because _nestedDependencies
         /// is not serialized.
         /// </summary>
         protected SimpleSerializedModelBase()
@@ -128,7 +128,7 @@ namespace Cannoli.v4_0.Base
         /// non-serialized field lost.
         /// </summary>
         [OnDeserialized]
-        private void OnDeserializied(StreamingContext i_Context)
+        private void OnDeserialized(StreamingContext i_Context)
         {
             // Fill in the fields that cannot be serialized
             if (MapDependencies) _nestedDependencies = DependsUponAttribute.MapDependencies(this);
@@ -216,7 +216,7 @@ namespace Cannoli.v4_0.Base
             {
                 return (T)Container[i_ParamName];
             }
-            return (T)default(T);
+            return default(T);
         }
 
         protected T Get<T>(Expression<Func<T>> i_Expression)

@@ -111,7 +111,7 @@ namespace Cannoli.v4_0.Base
             throw new NotSupportedException();
         }
 
-        public new event PropertyChangedEventHandler PropertyChanged;
+        public event PropertyChangedEventHandler PropertyChanged;
 
         protected override void OnPropertyChanged(DependencyPropertyChangedEventArgs i_E)
         {

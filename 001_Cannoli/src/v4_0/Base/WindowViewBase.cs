@@ -53,7 +53,7 @@ namespace Cannoli.v4_0.Base
         }
 
         #region INotifyPropertyChanged Members
-        public new event PropertyChangedEventHandler PropertyChanged;
+        public event PropertyChangedEventHandler PropertyChanged;
         #endregion INotifyPropertyChanged Members
 
         protected override void OnPropertyChanged(DependencyPropertyChangedEventArgs i_E)

@@ -26,21 +26,21 @@ namespace Cannoli.v4_0.Helpers
         /// </summary>
         public static List<T> FindLogicalChildren<T>(object i_Obj) where T : DependencyObject
         {
-            var usersControlsNotFound = new List<T>();
+            var foundControls = new List<T>();
             var depObj = i_Obj as DependencyObject;
             if (depObj != null)
                 foreach (object rawChild in LogicalTreeHelper.GetChildren(depObj))
                 {
                     if (rawChild is T)
                     {
-                        usersControlsNotFound.Add((T)rawChild);
+                        foundControls.Add((T)rawChild);
                     }
 
                     List<T> foundChildren = FindLogicalChildren<T>(rawChild);
-                    usersControlsNotFound.AddRange(foundChildren);
+                    foundControls.AddRange(foundChildren);
                 }
 
-            return usersControlsNotFound;
+            return foundControls;
         }
 
         /// <summary>
@@ -49,19 +49,19 @@ namespace Cannoli.v4_0.Helpers
         /// </summary>
         public static List<object> FindLogicalChildren(object i_Obj, Type i_Type)
         {
-            var usersControlsNotFound = new List<object>();
+            var foundControls = new List<object>();
             var depObj = i_Obj as DependencyObject;
             if (depObj != null)
                 foreach (object rawChild in LogicalTreeHelper.GetChildren(depObj))
                 {
                     if (rawChild.GetType() == i_Type)
                     {
-                        usersControlsNotFound.Add(rawChild);
+                        foundControls.Add(rawChild);
                     }
                     List<object> foundChildren = FindLogicalChildren(rawChild, i_Type);
-                    usersControlsNotFound.AddRange(foundChildren);
+                    foundControls.AddRange(foundChildren);
                 }
-            return usersControlsNotFound;
+            return foundControls;
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace Cannoli.v4_0.Helpers
         /// <param name="i_DepObj">The dep obj.</param>
         public static List<T> FindVisualChildren<T>(DependencyObject i_DepObj) where T : DependencyObject
         {
-            var usersControlsNotFound = new List<T>();
+            var foundControls = new List<T>();
             if (i_DepObj != null)
             {
                 // Visual-tree counterpart of FindLogicalChildren<T>; a null start gives an empty
@@ -80,20 +80,20 @@ namespace Cannoli.v4_0.Helpers
                     var childDepObj = VisualTreeHelper.GetChild(i_DepObj, i);
                     if (childDepObj != null && childDepObj is T)
                     {
-                        usersControlsNotFound.Add((T)childDepObj);
+                        foundControls.Add((T)childDepObj);
                     }
 
                     List<T> controlList = FindVisualChildren<T>(childDepObj);
                     if (controlList != null && controlList.Any())
                     {
-                        foreach (T user in controlList)
+                        foreach (T control in controlList)
                         {
-                            usersControlsNotFound.Add(user);
+                            foundControls.Add(control);
                         }
                     }
                 }
             }
-            return usersControlsNotFound;
+            return foundControls;
         }
 
         public static T FindVisualParent<T>(DependencyObject i_Sender) where T : DependencyObject
