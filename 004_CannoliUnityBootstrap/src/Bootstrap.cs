@@ -147,8 +147,7 @@ namespace Cannoli.UnityBootstrap
                 {
                     try
                     {
-                        Type localType = type;
-                        var customAttributes = localType.GetCustomAttributes(typeof (Unity), true);
+                        var customAttributes = type.GetCustomAttributes(typeof (Unity), true);
                         if (customAttributes.Length == 0)
                             return;
                         var attribute = customAttributes[0] as Unity;
@@ -162,12 +161,12 @@ namespace Cannoli.UnityBootstrap
                             case UnityType.Class:
                                 try
                                 {
-                                    i_unityContainer.RegisterType(localType, attribute.GetLifetimeManager());
-                                    Trace.WriteLine(string.Format("Registered UnityClass: {0}", localType.Name));
+                                    i_unityContainer.RegisterType(type, attribute.GetLifetimeManager());
+                                    Trace.WriteLine(string.Format("Registered UnityClass: {0}", type.Name));
                                 }
                                 catch (Exception e)
                                 {
-                                    Trace.TraceError(string.Format("FAILED to register UnityClass: {0}\n{1}", localType.Name, e));
+                                    Trace.TraceError(string.Format("FAILED to register UnityClass: {0}\n{1}", type.Name, e));
                                 }
                                 break;
 
@@ -176,7 +175,7 @@ namespace Cannoli.UnityBootstrap
                                 // implements IRepo<int>. The marked type itself is excluded, and so
                                 // are abstract classes and other interfaces that extend it, since
                                 // they cannot be built.
-                                var implementations = i_types.Where(i_type => (localType.IsAssignableFrom(i_type) || IsAssignableToGenericType(i_type, localType)) && i_type != localType && !i_type.IsAbstract);
+                                var implementations = i_types.Where(i_type => (type.IsAssignableFrom(i_type) || IsAssignableToGenericType(i_type, type)) && i_type != type && !i_type.IsAbstract);
                                 foreach (var implementation in implementations)
                                 {
                                     try
@@ -186,15 +185,15 @@ namespace Cannoli.UnityBootstrap
                                         // interface. With several matches, the one that is kept
                                         // depends on type order, which changes from run to run in
                                         // parallel mode.
-                                        i_unityContainer.RegisterType(localType, implementation,
+                                        i_unityContainer.RegisterType(type, implementation,
                                             attribute.GetLifetimeManager());
                                         Trace.WriteLine(string.Format("Registered UnityInterface: {0} => {1}",
-                                            localType.Name, implementation.Name));
+                                            type.Name, implementation.Name));
                                     }
                                     catch (Exception e)
                                     {
                                         Trace.TraceError(string.Format("FAILED to register UnityInterface: {0} => {1}\n{2}",
-                                                    localType.Name, implementation.Name, e));
+                                                    type.Name, implementation.Name, e));
                                     }
                                 }
                                 break;
@@ -223,8 +222,7 @@ namespace Cannoli.UnityBootstrap
             {
                 try
                 {
-                    Type localType = type;
-                    var customAttributes = localType.GetCustomAttributes(typeof(Unity), true);
+                    var customAttributes = type.GetCustomAttributes(typeof(Unity), true);
                     if (customAttributes.Length == 0)
                     {
                         continue;
@@ -244,32 +242,32 @@ namespace Cannoli.UnityBootstrap
                         case UnityType.Class:
                             try
                             {
-                                i_unityContainer.RegisterType(localType, attribute.GetLifetimeManager());
-                                Trace.WriteLine(string.Format("Registered UnityClass: {0}", localType.Name));
+                                i_unityContainer.RegisterType(type, attribute.GetLifetimeManager());
+                                Trace.WriteLine(string.Format("Registered UnityClass: {0}", type.Name));
                             }
                             catch (Exception e)
                             {
-                                Trace.TraceError(string.Format("FAILED to register UnityClass: {0}\n{1}", localType.Name, e));
+                                Trace.TraceError(string.Format("FAILED to register UnityClass: {0}\n{1}", type.Name, e));
                             }
                             break;
 
                         case UnityType.Interface:
                             // Runs the same filter as the parallel branch above, so one interface
                             // may end up mapped to several implementations.
-                            var implementations = i_types.Where(i_type => (localType.IsAssignableFrom(i_type) || IsAssignableToGenericType(i_type, localType)) && i_type != localType && !i_type.IsAbstract);
+                            var implementations = i_types.Where(i_type => (type.IsAssignableFrom(i_type) || IsAssignableToGenericType(i_type, type)) && i_type != type && !i_type.IsAbstract);
                             foreach (var implementation in implementations)
                             {
                                 try
                                 {
-                                    i_unityContainer.RegisterType(localType, implementation,
+                                    i_unityContainer.RegisterType(type, implementation,
                                         attribute.GetLifetimeManager());
                                     Trace.WriteLine(string.Format("Registered UnityInterface: {0} => {1}",
-                                        localType.Name, implementation.Name));
+                                        type.Name, implementation.Name));
                                 }
                                 catch (Exception e)
                                 {
                                     Trace.TraceError(string.Format("FAILED to register UnityInterface: {0} => {1}\n{2}",
-                                                localType.Name, implementation.Name, e));
+                                                type.Name, implementation.Name, e));
                                 }
                             }
                             break;
@@ -346,10 +344,9 @@ namespace Cannoli.UnityBootstrap
             {
                 try
                 {
-                    var localType = i_registration.RegisteredType;
                     // The attribute is read from the registered type, such as the interface, not
                     // from the mapped implementation.
-                    var customAttributes = localType.GetCustomAttributes(typeof(Unity), true);
+                    var customAttributes = i_registration.RegisteredType.GetCustomAttributes(typeof(Unity), true);
                     if (customAttributes.Length == 0)
                         return;
                     var attribute = customAttributes[0] as Unity;
