@@ -35,9 +35,9 @@ namespace SMARTQuality
                 // Error statuses and connection failures throw WebException here, leaving the
                 // generic message in place.
                 // The response is closed on every path, which frees its connection for the next check.
-                using (HttpWebResponse statusCode = (HttpWebResponse)request.GetResponse())
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                 {
-                    if (statusCode.StatusCode != HttpStatusCode.OK)
+                    if (response.StatusCode != HttpStatusCode.OK)
                     {
                         userFacingErrorMessage = SMARTQualityVerification.Properties.Resources.Error_SPFWebService;
                         throw new Exception("Unable to connect to the SPF Web.");

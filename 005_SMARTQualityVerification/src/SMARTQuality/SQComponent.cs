@@ -268,7 +268,7 @@ namespace SMARTQuality
                     // generic fault message.
                     throw new Exception(fe.Detail.Message);
                 }
-                catch(Exception ex)
+                catch (Exception)
                 {
                     if (client != null)
                     {
@@ -382,7 +382,7 @@ namespace SMARTQuality
                     // The server's fault detail becomes the logged message.
                     throw new Exception(fe.Detail.Message);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     if (client != null)
                     {
@@ -472,7 +472,7 @@ namespace SMARTQuality
 
                     client.Close();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     if (client != null)
                     {
@@ -569,7 +569,7 @@ namespace SMARTQuality
 
                     client.Close();
             }
-            catch(Exception ex)
+            catch (Exception)
             {
                 if (client != null)
                 {
@@ -674,7 +674,7 @@ namespace SMARTQuality
                     // The typed broker fault is rewrapped with its detail text for the log.
                     throw new Exception(fe.Detail.Message);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     if (client != null)
                     {
@@ -786,7 +786,7 @@ namespace SMARTQuality
                     }
 
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     throw;
                 }

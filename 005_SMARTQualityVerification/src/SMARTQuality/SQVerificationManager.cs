@@ -63,11 +63,11 @@ namespace SMARTQuality
             {
                 logger.LogInfo("Loading config at " + configPath);
                 var ConfigFileReader = new StreamReader(configPath);
-                string name = ConfigFileReader.ReadToEnd();
+                string configXml = ConfigFileReader.ReadToEnd();
                 ConfigFileReader.Close();
 
                 //Load the file containing the configuration data.
-                configData.LoadXml(name);
+                configData.LoadXml(configXml);
                 logger.LogInfo("Config file loaded");
             }
             catch (Exception ex)

@@ -37,9 +37,9 @@ namespace SMARTQuality
                 // GetResponse throws WebException for error statuses and unreachable hosts, so
                 // those failures bypass the message change below and keep the generic text.
                 // The response is closed on every path, which frees its connection for the next check.
-                using (HttpWebResponse statusCode = (HttpWebResponse)request.GetResponse())
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                 {
-                    if (statusCode.StatusCode != HttpStatusCode.OK)
+                    if (response.StatusCode != HttpStatusCode.OK)
                     {
                         userFacingErrorMessage = SMARTQualityVerification.Properties.Resources.Error_WELDETROWebService;
                         throw new Exception("Unable to connect to the Q-DAS Web.");

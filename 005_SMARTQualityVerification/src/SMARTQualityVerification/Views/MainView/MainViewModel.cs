@@ -25,7 +25,7 @@ namespace SMARTQualityVerification.Views.MainView
         /// Replaced with a new source on every Verify run; it is null until the first run, so
         /// Cancel relies on Cancel being enabled only while verifying.
         /// </summary>
-        public CancellationTokenSource CancellationToken;
+        public CancellationTokenSource CancellationTokenSource;
         /// <summary>
         /// Gets or sets the window title.
         /// </summary>

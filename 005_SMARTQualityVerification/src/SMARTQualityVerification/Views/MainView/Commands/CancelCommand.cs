@@ -19,9 +19,9 @@ namespace SMARTQualityVerification.Views.MainView.Commands
         public void ExecuteCommand()
         {
             logger = new SQVerifyLogger();
-            // CancellationToken is set by Verify; this is reached only while IsVerifying is true,
+            // CancellationTokenSource is set by Verify; this is reached only while IsVerifying is true,
             // which Verify sets first.
-            ViewModel.CancellationToken.Cancel();
+            ViewModel.CancellationTokenSource.Cancel();
             logger.LogInfo("The SQ Verification was cancelled by the user.");
             // Verify overwrites StatusMessage once the awaited run returns.
             ViewModel.StatusMessage = Properties.Resources.CancelledMessage;

@@ -28,7 +28,7 @@ namespace SMARTQualityVerification.Views.MainView.Commands
             if (ViewModel.IsClientCheck)
                 type = Resources.VerificationType_Client;
             // A new token source for each run, so an earlier cancel does not stop this one.
-            ViewModel.CancellationToken = new CancellationTokenSource();
+            ViewModel.CancellationTokenSource = new CancellationTokenSource();
             ViewModel.IsVerificationFinished = false;
             ViewModel.TotalCount = 0;
             ViewModel.PassCount = 0;
@@ -42,7 +42,7 @@ namespace SMARTQualityVerification.Views.MainView.Commands
                 SqComponents = ViewModel.SqComponents
             };
 
-            await VerifyServices.RunSqVerify(Verify, type,ViewModel.CancellationToken.Token);
+            await VerifyServices.RunSqVerify(Verify, type,ViewModel.CancellationTokenSource.Token);
             // Results are copied only after the run completes; ProgressValue jumps to 100 even
             // when cancelled.
             ViewModel.StatusMessage = VerifyServices.Message;
