@@ -1,6 +1,2035 @@
 namespace SMARTQualityVerification.WELDETROServiceReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstModuleExt", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstModuleExtRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int WeldeTroTool;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int WeldeTroID;
+        
+        public GetFirstModuleExtRequest() {
+        }
+        
+        public GetFirstModuleExtRequest(int WeldeTroTool, int WeldeTroID) {
+            this.WeldeTroTool = WeldeTroTool;
+            this.WeldeTroID = WeldeTroID;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstModuleExtResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstModuleExtResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Module;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string ModuleName;
+        
+        public GetFirstModuleExtResponse() {
+        }
+        
+        public GetFirstModuleExtResponse(int Result, int Module, string ModuleName) {
+            this.Result = Result;
+            this.Module = Module;
+            this.ModuleName = ModuleName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextModuleExt", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextModuleExtRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int WELDETROTool;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int WELDETROId;
+        
+        public GetNextModuleExtRequest() {
+        }
+        
+        public GetNextModuleExtRequest(int WELDETROTool, int WELDETROId) {
+            this.WELDETROTool = WELDETROTool;
+            this.WELDETROId = WELDETROId;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextModuleExtResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextModuleExtResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Module;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string ModuleName;
+        
+        public GetNextModuleExtResponse() {
+        }
+        
+        public GetNextModuleExtResponse(int Result, int Module, string ModuleName) {
+            this.Result = Result;
+            this.Module = Module;
+            this.ModuleName = ModuleName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstGraphic", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstGraphicRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Module;
+        
+        public GetFirstGraphicRequest() {
+        }
+        
+        public GetFirstGraphicRequest(int Handle, int Module) {
+            this.Handle = Handle;
+            this.Module = Module;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstGraphicResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstGraphicResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int GraphicNr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string GraphicName;
+        
+        public GetFirstGraphicResponse() {
+        }
+        
+        public GetFirstGraphicResponse(int Result, int GraphicNr, string GraphicName) {
+            this.Result = Result;
+            this.GraphicNr = GraphicNr;
+            this.GraphicName = GraphicName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextGraphic", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextGraphicRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Module;
+        
+        public GetNextGraphicRequest() {
+        }
+        
+        public GetNextGraphicRequest(int Handle, int Module) {
+            this.Handle = Handle;
+            this.Module = Module;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextGraphicResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextGraphicResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int GraphicNr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string GraphicName;
+        
+        public GetNextGraphicResponse() {
+        }
+        
+        public GetNextGraphicResponse(int Result, int GraphicNr, string GraphicName) {
+            this.Result = Result;
+            this.GraphicNr = GraphicNr;
+            this.GraphicName = GraphicName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SkipGraphic", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class SkipGraphicRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Module;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int Num;
+        
+        public SkipGraphicRequest() {
+        }
+        
+        public SkipGraphicRequest(int Handle, int Module, int Num) {
+            this.Handle = Handle;
+            this.Module = Module;
+            this.Num = Num;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SkipGraphicResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class SkipGraphicResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int GraphicNr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string GraphicName;
+        
+        public SkipGraphicResponse() {
+        }
+        
+        public SkipGraphicResponse(int Result, int GraphicNr, string GraphicName) {
+            this.Result = Result;
+            this.GraphicNr = GraphicNr;
+            this.GraphicName = GraphicName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGraphicName", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetGraphicNameRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Module;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int GraphicNr;
+        
+        public GetGraphicNameRequest() {
+        }
+        
+        public GetGraphicNameRequest(int Handle, int Module, int GraphicNr) {
+            this.Handle = Handle;
+            this.Module = Module;
+            this.GraphicNr = GraphicNr;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGraphicNameResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetGraphicNameResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string GraphicName;
+        
+        public GetGraphicNameResponse() {
+        }
+        
+        public GetGraphicNameResponse(int Result, string GraphicName) {
+            this.Result = Result;
+            this.GraphicName = GraphicName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGraphicNameExt", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetGraphicNameExtRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int GraphicKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int GraphicSubKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public int GraphicAddKey;
+        
+        public GetGraphicNameExtRequest() {
+        }
+        
+        public GetGraphicNameExtRequest(int Handle, int GraphicKey, int GraphicSubKey, int GraphicAddKey) {
+            this.Handle = Handle;
+            this.GraphicKey = GraphicKey;
+            this.GraphicSubKey = GraphicSubKey;
+            this.GraphicAddKey = GraphicAddKey;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGraphicNameExtResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetGraphicNameExtResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string GraphicLongName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string GraphicShortName;
+        
+        public GetGraphicNameExtResponse() {
+        }
+        
+        public GetGraphicNameExtResponse(int Result, string GraphicLongName, string GraphicShortName) {
+            this.Result = Result;
+            this.GraphicLongName = GraphicLongName;
+            this.GraphicShortName = GraphicShortName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstReport", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstReportRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        public GetFirstReportRequest() {
+        }
+        
+        public GetFirstReportRequest(int Handle) {
+            this.Handle = Handle;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstReportResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstReportResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Report_Nr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string Report_Name;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string Report_Filename;
+        
+        public GetFirstReportResponse() {
+        }
+        
+        public GetFirstReportResponse(int Result, int Report_Nr, string Report_Name, string Report_Filename) {
+            this.Result = Result;
+            this.Report_Nr = Report_Nr;
+            this.Report_Name = Report_Name;
+            this.Report_Filename = Report_Filename;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextReport", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextReportRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        public GetNextReportRequest() {
+        }
+        
+        public GetNextReportRequest(int Handle) {
+            this.Handle = Handle;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextReportResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextReportResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Report_Nr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string Report_Name;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string Report_Filename;
+        
+        public GetNextReportResponse() {
+        }
+        
+        public GetNextReportResponse(int Result, int Report_Nr, string Report_Name, string Report_Filename) {
+            this.Result = Result;
+            this.Report_Nr = Report_Nr;
+            this.Report_Name = Report_Name;
+            this.Report_Filename = Report_Filename;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReportName", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetReportNameRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Report_Nr;
+        
+        public GetReportNameRequest() {
+        }
+        
+        public GetReportNameRequest(int Handle, int Report_Nr) {
+            this.Handle = Handle;
+            this.Report_Nr = Report_Nr;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetReportNameResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetReportNameResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string Report_Name;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string Report_Filename;
+        
+        public GetReportNameResponse() {
+        }
+        
+        public GetReportNameResponse(int Result, string Report_Name, string Report_Filename) {
+            this.Result = Result;
+            this.Report_Name = Report_Name;
+            this.Report_Filename = Report_Filename;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReportFileName2Name", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class ReportFileName2NameRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string Report_FileName;
+        
+        public ReportFileName2NameRequest() {
+        }
+        
+        public ReportFileName2NameRequest(int Handle, string Report_FileName) {
+            this.Handle = Handle;
+            this.Report_FileName = Report_FileName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReportFileName2NameResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class ReportFileName2NameResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string Report_Name;
+        
+        public ReportFileName2NameResponse() {
+        }
+        
+        public ReportFileName2NameResponse(int Result, string Report_Name) {
+            this.Result = Result;
+            this.Report_Name = Report_Name;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstEvaluationStrategy", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstEvaluationStrategyRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Modul;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int Study;
+        
+        public GetFirstEvaluationStrategyRequest() {
+        }
+        
+        public GetFirstEvaluationStrategyRequest(int Handle, int Modul, int Study) {
+            this.Handle = Handle;
+            this.Modul = Modul;
+            this.Study = Study;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstEvaluationStrategyResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstEvaluationStrategyResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int StratNr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string StratName;
+        
+        public GetFirstEvaluationStrategyResponse() {
+        }
+        
+        public GetFirstEvaluationStrategyResponse(int Result, int StratNr, string StratName) {
+            this.Result = Result;
+            this.StratNr = StratNr;
+            this.StratName = StratName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextEvaluationStrategy", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextEvaluationStrategyRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Modul;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int Study;
+        
+        public GetNextEvaluationStrategyRequest() {
+        }
+        
+        public GetNextEvaluationStrategyRequest(int Handle, int Modul, int Study) {
+            this.Handle = Handle;
+            this.Modul = Modul;
+            this.Study = Study;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextEvaluationStrategyResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextEvaluationStrategyResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int StratNr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string StratName;
+        
+        public GetNextEvaluationStrategyResponse() {
+        }
+        
+        public GetNextEvaluationStrategyResponse(int Result, int StratNr, string StratName) {
+            this.Result = Result;
+            this.StratNr = StratNr;
+            this.StratName = StratName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDefaultEvaluationStrategy", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetDefaultEvaluationStrategyRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Modul;
+        
+        public GetDefaultEvaluationStrategyRequest() {
+        }
+        
+        public GetDefaultEvaluationStrategyRequest(int Handle, int Modul) {
+            this.Handle = Handle;
+            this.Modul = Modul;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDefaultEvaluationStrategyResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetDefaultEvaluationStrategyResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int StratNr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string StratName;
+        
+        public GetDefaultEvaluationStrategyResponse() {
+        }
+        
+        public GetDefaultEvaluationStrategyResponse(int Result, int StratNr, string StratName) {
+            this.Result = Result;
+            this.StratNr = StratNr;
+            this.StratName = StratName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstQueryName", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstQueryNameRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        public GetFirstQueryNameRequest() {
+        }
+        
+        public GetFirstQueryNameRequest(int Handle) {
+            this.Handle = Handle;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstQueryNameResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstQueryNameResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string QueryName;
+        
+        public GetFirstQueryNameResponse() {
+        }
+        
+        public GetFirstQueryNameResponse(int Result, string QueryName) {
+            this.Result = Result;
+            this.QueryName = QueryName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextQueryName", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextQueryNameRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string QueryName;
+        
+        public GetNextQueryNameRequest() {
+        }
+        
+        public GetNextQueryNameRequest(int Handle, string QueryName) {
+            this.Handle = Handle;
+            this.QueryName = QueryName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextQueryNameResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextQueryNameResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string QueryName;
+        
+        public GetNextQueryNameResponse() {
+        }
+        
+        public GetNextQueryNameResponse(int Result, string QueryName) {
+            this.Result = Result;
+            this.QueryName = QueryName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="LoadQuery", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class LoadQueryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string QueryName;
+        
+        public LoadQueryRequest() {
+        }
+        
+        public LoadQueryRequest(int Handle, string QueryName) {
+            this.Handle = Handle;
+            this.QueryName = QueryName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="LoadQueryResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class LoadQueryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int QueryHandle;
+        
+        public LoadQueryResponse() {
+        }
+        
+        public LoadQueryResponse(int Result, int QueryHandle) {
+            this.Result = Result;
+            this.QueryHandle = QueryHandle;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="LoadQueryExt", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class LoadQueryExtRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string QueryName;
+        
+        public LoadQueryExtRequest() {
+        }
+        
+        public LoadQueryExtRequest(int Handle, string QueryName) {
+            this.Handle = Handle;
+            this.QueryName = QueryName;
+        }
+    }
+    
+#pragma warning disable 1591
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SkipPartQueryResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class SkipPartQueryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string KResultList;
+        
+        public SkipPartQueryResponse() {
+        }
+        
+        public SkipPartQueryResponse(int Result, string KResultList) {
+            this.Result = Result;
+            this.KResultList = KResultList;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstCharQuery", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstCharQueryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int QueryHandle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int Part_Key;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string KFieldList;
+        
+        public GetFirstCharQueryRequest() {
+        }
+        
+        public GetFirstCharQueryRequest(int Handle, int QueryHandle, int Part_Key, string KFieldList) {
+            this.Handle = Handle;
+            this.QueryHandle = QueryHandle;
+            this.Part_Key = Part_Key;
+            this.KFieldList = KFieldList;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstCharQueryResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstCharQueryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string KResultList;
+        
+        public GetFirstCharQueryResponse() {
+        }
+        
+        public GetFirstCharQueryResponse(int Result, string KResultList) {
+            this.Result = Result;
+            this.KResultList = KResultList;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextCharQuery", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextCharQueryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int QueryHandle;
+        
+        public GetNextCharQueryRequest() {
+        }
+        
+        public GetNextCharQueryRequest(int Handle, int QueryHandle) {
+            this.Handle = Handle;
+            this.QueryHandle = QueryHandle;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextCharQueryResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextCharQueryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string KResultList;
+        
+        public GetNextCharQueryResponse() {
+        }
+        
+        public GetNextCharQueryResponse(int Result, string KResultList) {
+            this.Result = Result;
+            this.KResultList = KResultList;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SkipCharQuery", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class SkipCharQueryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int QueryHandle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int Num;
+        
+        public SkipCharQueryRequest() {
+        }
+        
+        public SkipCharQueryRequest(int Handle, int QueryHandle, int Num) {
+            this.Handle = Handle;
+            this.QueryHandle = QueryHandle;
+            this.Num = Num;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SkipCharQueryResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class SkipCharQueryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string KResultList;
+        
+        public SkipCharQueryResponse() {
+        }
+        
+        public SkipCharQueryResponse(int Result, string KResultList) {
+            this.Result = Result;
+            this.KResultList = KResultList;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstValueQuery", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstValueQueryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int QueryHandle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int Part_Key;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public int Char_Key;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string KFieldList;
+        
+        public GetFirstValueQueryRequest() {
+        }
+        
+        public GetFirstValueQueryRequest(int Handle, int QueryHandle, int Part_Key, int Char_Key, string KFieldList) {
+            this.Handle = Handle;
+            this.QueryHandle = QueryHandle;
+            this.Part_Key = Part_Key;
+            this.Char_Key = Char_Key;
+            this.KFieldList = KFieldList;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstValueQueryResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstValueQueryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string KResultList;
+        
+        public GetFirstValueQueryResponse() {
+        }
+        
+        public GetFirstValueQueryResponse(int Result, string KResultList) {
+            this.Result = Result;
+            this.KResultList = KResultList;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextValueQuery", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextValueQueryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int QueryHandle;
+        
+        public GetNextValueQueryRequest() {
+        }
+        
+        public GetNextValueQueryRequest(int Handle, int QueryHandle) {
+            this.Handle = Handle;
+            this.QueryHandle = QueryHandle;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextValueQueryResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextValueQueryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string KResultList;
+        
+        public GetNextValueQueryResponse() {
+        }
+        
+        public GetNextValueQueryResponse(int Result, string KResultList) {
+            this.Result = Result;
+            this.KResultList = KResultList;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SkipValueQuery", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class SkipValueQueryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int QueryHandle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int Num;
+        
+        public SkipValueQueryRequest() {
+        }
+        
+        public SkipValueQueryRequest(int Handle, int QueryHandle, int Num) {
+            this.Handle = Handle;
+            this.QueryHandle = QueryHandle;
+            this.Num = Num;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SkipValueQueryResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class SkipValueQueryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string KResultList;
+        
+        public SkipValueQueryResponse() {
+        }
+        
+        public SkipValueQueryResponse(int Result, string KResultList) {
+            this.Result = Result;
+            this.KResultList = KResultList;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstFilterNameResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstFilterNameResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string FilterName;
+        
+        public GetFirstFilterNameResponse() {
+        }
+        
+        public GetFirstFilterNameResponse(int Result, string FilterName) {
+            this.Result = Result;
+            this.FilterName = FilterName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextFilterNameResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextFilterNameResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string FilterName;
+        
+        public GetNextFilterNameResponse() {
+        }
+        
+        public GetNextFilterNameResponse(int Result, string FilterName) {
+            this.Result = Result;
+            this.FilterName = FilterName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstFilterNameExtResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstFilterNameExtResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int FilterLevel;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int FilterIdent;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string FilterName;
+        
+        public GetFirstFilterNameExtResponse() {
+        }
+        
+        public GetFirstFilterNameExtResponse(int Result, int FilterLevel, int FilterIdent, string FilterName) {
+            this.Result = Result;
+            this.FilterLevel = FilterLevel;
+            this.FilterIdent = FilterIdent;
+            this.FilterName = FilterName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextFilterNameExtResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextFilterNameExtResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int FilterLevel;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int FilterIdent;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string FilterName;
+        
+        public GetNextFilterNameExtResponse() {
+        }
+        
+        public GetNextFilterNameExtResponse(int Result, int FilterLevel, int FilterIdent, string FilterName) {
+            this.Result = Result;
+            this.FilterLevel = FilterLevel;
+            this.FilterIdent = FilterIdent;
+            this.FilterName = FilterName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="LoadFilter", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class LoadFilterRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string FilterName;
+        
+        public LoadFilterRequest() {
+        }
+        
+        public LoadFilterRequest(int Handle, string FilterName) {
+            this.Handle = Handle;
+            this.FilterName = FilterName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="LoadFilterResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class LoadFilterResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int FilterHandle;
+        
+        public LoadFilterResponse() {
+        }
+        
+        public LoadFilterResponse(int Result, int FilterHandle) {
+            this.Result = Result;
+            this.FilterHandle = FilterHandle;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="LoadFilterByID", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class LoadFilterByIDRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int FilterIdent;
+        
+        public LoadFilterByIDRequest() {
+        }
+        
+        public LoadFilterByIDRequest(int Handle, int FilterIdent) {
+            this.Handle = Handle;
+            this.FilterIdent = FilterIdent;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="LoadFilterByIDResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class LoadFilterByIDResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string FilterName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int FilterHandle;
+        
+        public LoadFilterByIDResponse() {
+        }
+        
+        public LoadFilterByIDResponse(int Result, string FilterName, int FilterHandle) {
+            this.Result = Result;
+            this.FilterName = FilterName;
+            this.FilterHandle = FilterHandle;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateFilterFromFilters", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class CreateFilterFromFiltersRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public byte Operator;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string SourceFilters;
+        
+        public CreateFilterFromFiltersRequest() {
+        }
+        
+        public CreateFilterFromFiltersRequest(int Handle, byte Operator, string SourceFilters) {
+            this.Handle = Handle;
+            this.Operator = Operator;
+            this.SourceFilters = SourceFilters;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateFilterFromFiltersResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class CreateFilterFromFiltersResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int FilterHandle;
+        
+        public CreateFilterFromFiltersResponse() {
+        }
+        
+        public CreateFilterFromFiltersResponse(int Result, int FilterHandle) {
+            this.Result = Result;
+            this.FilterHandle = FilterHandle;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateFilter", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class CreateFilterRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public byte k_r_key;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int ausgabepunkt;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string Condition;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public byte CompOp;
+        
+        public CreateFilterRequest() {
+        }
+        
+        public CreateFilterRequest(int Handle, byte k_r_key, int ausgabepunkt, string Condition, byte CompOp) {
+            this.Handle = Handle;
+            this.k_r_key = k_r_key;
+            this.ausgabepunkt = ausgabepunkt;
+            this.Condition = Condition;
+            this.CompOp = CompOp;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateFilterResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class CreateFilterResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int FilterHandle;
+        
+        public CreateFilterResponse() {
+        }
+        
+        public CreateFilterResponse(int Result, int FilterHandle) {
+            this.Result = Result;
+            this.FilterHandle = FilterHandle;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateFilterFromSQL", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class CreateFilterFromSQLRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string FilterString;
+        
+        public CreateFilterFromSQLRequest() {
+        }
+        
+        public CreateFilterFromSQLRequest(int Handle, string FilterString) {
+            this.Handle = Handle;
+            this.FilterString = FilterString;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateFilterFromSQLResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class CreateFilterFromSQLResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int FilterHandle;
+        
+        public CreateFilterFromSQLResponse() {
+        }
+        
+        public CreateFilterFromSQLResponse(int Result, int FilterHandle) {
+            this.Result = Result;
+            this.FilterHandle = FilterHandle;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SaveFilter", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public partial class SaveFilterRequest
+    {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 1)]
+        public string FilterName;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 2)]
+        public int FilterHandle;
+
+        public SaveFilterRequest(int Handle, string FilterName, int FilterHandle)
+        {
+            this.Handle = Handle;
+            this.FilterName = FilterName;
+            this.FilterHandle = FilterHandle;
+        }
+        
+        public SaveFilterRequest()
+        {
+        }
+    }
+#pragma warning restore 1591
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstCatalogEntryComplete_ExtResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstCatalogEntryComplete_ExtResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int EntryKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string NumberStr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string NameStr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string String3;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=5)]
+        public string String4;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=6)]
+        public string String5;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=7)]
+        public string String6;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=8)]
+        public string String7;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=9)]
+        public string String8;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=10)]
+        public string String9;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=11)]
+        public string String10;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=12)]
+        public string Comment;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=13)]
+        public uint State;
+        
+        public GetFirstCatalogEntryComplete_ExtResponse() {
+        }
+        
+        public GetFirstCatalogEntryComplete_ExtResponse(int Result, int EntryKey, string NumberStr, string NameStr, string String3, string String4, string String5, string String6, string String7, string String8, string String9, string String10, string Comment, uint State) {
+            this.Result = Result;
+            this.EntryKey = EntryKey;
+            this.NumberStr = NumberStr;
+            this.NameStr = NameStr;
+            this.String3 = String3;
+            this.String4 = String4;
+            this.String5 = String5;
+            this.String6 = String6;
+            this.String7 = String7;
+            this.String8 = String8;
+            this.String9 = String9;
+            this.String10 = String10;
+            this.Comment = Comment;
+            this.State = State;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextCatalogEntryComplete_ExtResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextCatalogEntryComplete_ExtResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int EntryKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string NumberStr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string NameStr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string String3;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=5)]
+        public string String4;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=6)]
+        public string String5;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=7)]
+        public string String6;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=8)]
+        public string String7;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=9)]
+        public string String8;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=10)]
+        public string String9;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=11)]
+        public string String10;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=12)]
+        public string Comment;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=13)]
+        public uint State;
+        
+        public GetNextCatalogEntryComplete_ExtResponse() {
+        }
+        
+        public GetNextCatalogEntryComplete_ExtResponse(int Result, int EntryKey, string NumberStr, string NameStr, string String3, string String4, string String5, string String6, string String7, string String8, string String9, string String10, string Comment, uint State) {
+            this.Result = Result;
+            this.EntryKey = EntryKey;
+            this.NumberStr = NumberStr;
+            this.NameStr = NameStr;
+            this.String3 = String3;
+            this.String4 = String4;
+            this.String5 = String5;
+            this.String6 = String6;
+            this.String7 = String7;
+            this.String8 = String8;
+            this.String9 = String9;
+            this.String10 = String10;
+            this.Comment = Comment;
+            this.State = State;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RecentSerNo_First", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class RecentSerNo_FirstRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int PartKey;
+        
+        public RecentSerNo_FirstRequest() {
+        }
+        
+        public RecentSerNo_FirstRequest(int Handle, int PartKey) {
+            this.Handle = Handle;
+            this.PartKey = PartKey;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RecentSerNo_FirstResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class RecentSerNo_FirstResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string SerialNo;
+        
+        public RecentSerNo_FirstResponse() {
+        }
+        
+        public RecentSerNo_FirstResponse(int Result, string SerialNo) {
+            this.Result = Result;
+            this.SerialNo = SerialNo;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RecentSerNo_NextResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class RecentSerNo_NextResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string SerialNo;
+        
+        public RecentSerNo_NextResponse() {
+        }
+        
+        public RecentSerNo_NextResponse(int Result, string SerialNo) {
+            this.Result = Result;
+            this.SerialNo = SerialNo;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFirstUserResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetFirstUserResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string UserName;
+        
+        public GetFirstUserResponse() {
+        }
+        
+        public GetFirstUserResponse(int Result, string UserName) {
+            this.Result = Result;
+            this.UserName = UserName;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextUserResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetNextUserResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string UserName;
+        
+        public GetNextUserResponse() {
+        }
+        
+        public GetNextUserResponse(int Result, string UserName) {
+            this.Result = Result;
+            this.UserName = UserName;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLTTreeResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetLTTreeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string LTTree_XMLStr;
+        
+        public GetLTTreeResponse() {
+        }
+        
+        public GetLTTreeResponse(int Result, string LTTree_XMLStr) {
+            this.Result = Result;
+            this.LTTree_XMLStr = LTTree_XMLStr;
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SetLTEnvironment", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class SetLTEnvironmentRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int LTModule;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int LTStrategy;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string LTAufteilung;
+        
+        public SetLTEnvironmentRequest() {
+        }
+        
+        public SetLTEnvironmentRequest(int Handle, int LTModule, int LTStrategy, string LTAufteilung) {
+            this.Handle = Handle;
+            this.LTModule = LTModule;
+            this.LTStrategy = LTStrategy;
+            this.LTAufteilung = LTAufteilung;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DoAction", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class DoActionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Fkt_group;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int Fkt_nummer;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public int Fkt_sub_nummer;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public int Fkt_zus_nummer;
+        
+        public DoActionRequest() {
+        }
+        
+        public DoActionRequest(int Handle, int Fkt_group, int Fkt_nummer, int Fkt_sub_nummer, int Fkt_zus_nummer) {
+            this.Handle = Handle;
+            this.Fkt_group = Fkt_group;
+            this.Fkt_nummer = Fkt_nummer;
+            this.Fkt_sub_nummer = Fkt_sub_nummer;
+            this.Fkt_zus_nummer = Fkt_zus_nummer;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DoActionResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class DoActionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string Key_info_out;
+        
+        public DoActionResponse() {
+        }
+        
+        public DoActionResponse(int Result, string Key_info_out) {
+            this.Result = Result;
+            this.Key_info_out = Key_info_out;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DoAction_Ext", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class DoAction_ExtRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int Fkt_group;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int Fkt_nummer;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public int Fkt_sub_nummer;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public int Fkt_zus_nummer;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=5)]
+        public string Parameters;
+        
+        public DoAction_ExtRequest() {
+        }
+        
+        public DoAction_ExtRequest(int Handle, int Fkt_group, int Fkt_nummer, int Fkt_sub_nummer, int Fkt_zus_nummer, string Parameters) {
+            this.Handle = Handle;
+            this.Fkt_group = Fkt_group;
+            this.Fkt_nummer = Fkt_nummer;
+            this.Fkt_sub_nummer = Fkt_sub_nummer;
+            this.Fkt_zus_nummer = Fkt_zus_nummer;
+            this.Parameters = Parameters;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DoAction_ExtResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class DoAction_ExtResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string Key_info_out;
+        
+        public DoAction_ExtResponse() {
+        }
+        
+        public DoAction_ExtResponse(int Result, string Key_info_out) {
+            this.Result = Result;
+            this.Key_info_out = Key_info_out;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetQMLasString", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetQMLasStringRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string ParameterXML;
+        
+        public GetQMLasStringRequest() {
+        }
+        
+        public GetQMLasStringRequest(int Handle, string ParameterXML) {
+            this.Handle = Handle;
+            this.ParameterXML = ParameterXML;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetQMLasStringResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetQMLasStringResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string QMLResult;
+        
+        public GetQMLasStringResponse() {
+        }
+        
+        public GetQMLasStringResponse(int Result, string QMLResult) {
+            this.Result = Result;
+            this.QMLResult = QMLResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGridInfo", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetGridInfoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int GridKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int GridSubKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string ParamXml;
+        
+        public GetGridInfoRequest() {
+        }
+        
+        public GetGridInfoRequest(int Handle, int GridKey, int GridSubKey, string ParamXml) {
+            this.Handle = Handle;
+            this.GridKey = GridKey;
+            this.GridSubKey = GridSubKey;
+            this.ParamXml = ParamXml;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetGridInfoResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetGridInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string GridInfoXml;
+        
+        public GetGridInfoResponse() {
+        }
+        
+        public GetGridInfoResponse(int Result, string GridInfoXml) {
+            this.Result = Result;
+            this.GridInfoXml = GridInfoXml;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SetGridInfo", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class SetGridInfoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int GridKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int GridSubKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string ParamXml;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string GridInfoXml;
+        
+        public SetGridInfoRequest() {
+        }
+        
+        public SetGridInfoRequest(int Handle, int GridKey, int GridSubKey, string ParamXml, string GridInfoXml) {
+            this.Handle = Handle;
+            this.GridKey = GridKey;
+            this.GridSubKey = GridSubKey;
+            this.ParamXml = ParamXml;
+            this.GridInfoXml = GridInfoXml;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAlarmStatusforKField", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetAlarmStatusforKFieldRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Handle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int KField;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string KFieldContent;
+        
+        public GetAlarmStatusforKFieldRequest() {
+        }
+        
+        public GetAlarmStatusforKFieldRequest(int Handle, int KField, string KFieldContent) {
+            this.Handle = Handle;
+            this.KField = KField;
+            this.KFieldContent = KFieldContent;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAlarmStatusforKFieldResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class GetAlarmStatusforKFieldResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int AlarmState;
+        
+        public GetAlarmStatusforKFieldResponse() {
+        }
+        
+        public GetAlarmStatusforKFieldResponse(int Result, int AlarmState) {
+            this.Result = Result;
+            this.AlarmState = AlarmState;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateReportingJobResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public partial class CreateReportingJobResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int ReportingHandle;
+        
+        public CreateReportingJobResponse() {
+        }
+        
+        public CreateReportingJobResponse(int Result, int ReportingHandle) {
+            this.Result = Result;
+            this.ReportingHandle = ReportingHandle;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ServiceModel.MessageContractAttribute(WrapperName="ProductLicenceFreeResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public class ProductLicenceFreeResponse
+    {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public bool LicenceIsFree;
+
+        public ProductLicenceFreeResponse()
+        {
+        }
+
+        public ProductLicenceFreeResponse(int Result, bool LicenceIsFree)
+        {
+            this.Result = Result;
+            this.LicenceIsFree = LicenceIsFree;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ServiceModel.MessageContractAttribute(WrapperName="ProductLicenceFreeCountResponse", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
+    public class ProductLicenceFreeCountResponse
+    {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public int Result;
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public int LicenceCount;
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public int FreeLicCount;
+
+        public ProductLicenceFreeCountResponse()
+        {
+        }
+
+        public ProductLicenceFreeCountResponse(int Result, int LicenceCount, int FreeLicCount)
+        {
+            this.Result = Result;
+            this.LicenceCount = LicenceCount;
+            this.FreeLicCount = FreeLicCount;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetDistribution", WrapperNamespace="urn:Weldetro_Web_ServiceIntf-IWeldetro_Web_Service", IsWrapped=true)]
     public partial class GetDistributionRequest {
         
