@@ -41,9 +41,14 @@ namespace SMARTQualityVerification.Tests
             new DispatcherHelper(null).Invoke(() => { });
         }
 
+        /// <summary>
+        /// Returns once the dispatcher has stopped: Mono's dispatchers share one main frame, so the
+        /// next test's dispatcher can run only after this one has let go of it.
+        /// </summary>
         public void Dispose()
         {
             Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(() => Dispatcher.ExitAllFrames()));
+            Thread.Join();
         }
     }
 }
