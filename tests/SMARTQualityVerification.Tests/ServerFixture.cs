@@ -20,8 +20,27 @@ namespace SMARTQualityVerification.Tests
 
         public ServerFixture()
         {
-            _good = new StandIns(Good[0], Good[1], Good[2], Good[3]);
-            _bad = new StandIns(Bad[0], Bad[1], Bad[2], Bad[3], true, true);
+            _good = Start(Good, false);
+            _bad = Start(Bad, true);
+        }
+
+        /// <summary>
+        /// A port that FreePort gave can be taken again before the stand-ins bind it (a connection
+        /// of an earlier fixture may still hold it), so the ports are chosen afresh a few times.
+        /// </summary>
+        private static StandIns Start(int[] i_Ports, bool i_Faulty)
+        {
+            for (var attempt = 1; ; attempt++)
+            {
+                try
+                {
+                    return new StandIns(i_Ports[0], i_Ports[1], i_Ports[2], i_Ports[3], i_Faulty, i_Faulty);
+                }
+                catch (SocketException) when (attempt < 5)
+                {
+                    for (var i = 0; i < i_Ports.Length; i++) i_Ports[i] = FreePort();
+                }
+            }
         }
 
         public static int FreePort()
